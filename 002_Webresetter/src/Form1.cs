@@ -12,7 +12,7 @@ namespace Webresetter {
         /// Single library instance shared by every button. Its send and receive events feed the two
         /// monitor lists.
         /// </summary>
-        private webreset_library.lib web_lib = new webreset_library.lib();
+        private webreset_library.WebResetController web_lib = new webreset_library.WebResetController();
 
         private const string VERSION = "beta 0.1";
 
@@ -26,8 +26,8 @@ namespace Webresetter {
         public Form1() {
             InitializeComponent();
 
-            web_lib.send_data_event +=new webreset_library.lib.send_data_EventHandler(libs_class_send_data_event);
-            web_lib.received_data_event +=new webreset_library.lib.received_data_EventHandler(libs_class_received_data_event);
+            web_lib.send_data_event +=new webreset_library.WebResetController.send_data_EventHandler(libs_class_send_data_event);
+            web_lib.received_data_event +=new webreset_library.WebResetController.received_data_EventHandler(libs_class_received_data_event);
 
             // Checkboxes are switched on here rather than in InitializeComponent. Every send,
             // reset and service loop acts only on checked nodes.
@@ -38,8 +38,8 @@ namespace Webresetter {
             treeView_command.NodeMouseClick+=new TreeNodeMouseClickEventHandler(treeView_command_NodeMouseClick);
 
             // Loads config.xml from the executable's folder, found by cutting the path at the last
-            // backslash. A missing file leaves both trees empty.
-            this.load_config( System.Windows.Forms.Application.ExecutablePath.Substring(0,System.Windows.Forms.Application.ExecutablePath.LastIndexOf("\\") ) + "\\config.xml");
+            // directory separator of the platform. A missing file leaves both trees empty.
+            this.load_config( System.Windows.Forms.Application.ExecutablePath.Substring(0,System.Windows.Forms.Application.ExecutablePath.LastIndexOf(Path.DirectorySeparatorChar) ) + Path.DirectorySeparatorChar + "config.xml");
 
             toolStripStatusLabel1.Text = "";
 
@@ -183,7 +183,7 @@ namespace Webresetter {
 
             foreach (TreeNode checked_tree in this.treeView_webresetter.Nodes) {
                 if (checked_tree.Checked) {
-                    this.web_lib.TKS_Service_sofware_version(this.get_treevie_string(checked_tree.Text)[1]);
+                    this.web_lib.PRINOVIO_Service_sofware_version(this.get_treevie_string(checked_tree.Text)[1]);
                 }
             }
 
@@ -193,7 +193,7 @@ namespace Webresetter {
 
             foreach (TreeNode checked_tree in this.treeView_webresetter.Nodes) {
                 if (checked_tree.Checked) {
-                    this.web_lib.TKS_Service_software_initialize(this.get_treevie_string(checked_tree.Text)[1]);
+                    this.web_lib.PRINOVIO_Service_software_initialize(this.get_treevie_string(checked_tree.Text)[1]);
                 }
             }
         }
@@ -202,14 +202,14 @@ namespace Webresetter {
 
             foreach (TreeNode checked_tree in this.treeView_webresetter.Nodes) {
                 if (checked_tree.Checked) {
-                    this.web_lib.TKS_Service_hardware_initialize(this.get_treevie_string(checked_tree.Text)[1]);
+                    this.web_lib.PRINOVIO_Service_hardware_initialize(this.get_treevie_string(checked_tree.Text)[1]);
                 }
             }
         }
 
         private void button_reset_service_findnewwebresetter_Click(object sender, EventArgs e) {
             // Uses a fixed six-character address instead of the checked devices.
-            this.web_lib.TKS_Service_sofware_version("FFFFFF");
+            this.web_lib.PRINOVIO_Service_sofware_version("FFFFFF");
         }
 
         private void button_reset_activecommands_reset_Click(object sender, EventArgs e) {

@@ -7,7 +7,7 @@ namespace Webresetter
 {
     public partial class Keyboard : Form
     {
-        private webreset_library.lib web_lib = new webreset_library.lib();
+        private webreset_library.WebResetController web_lib = new webreset_library.WebResetController();
 
         /// <summary>
         /// This stays null unless OK is clicked, so Cancel or closing the window returns null.

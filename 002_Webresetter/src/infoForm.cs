@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Webresetter_Object_Library;
+using webreset_library;
 
 namespace Webresetter
 {
