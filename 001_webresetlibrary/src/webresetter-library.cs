@@ -157,11 +157,12 @@ namespace webreset_library
 
         /// <summary>
         /// Frame layout: "#TO_KBD", 3 address bytes, length byte 0x04, command char, CRC high, CRC
-        /// low. The kommando buffer is cleared only after sending, so it must be empty on entry or
-        /// stale text becomes part of both the frame and the CRC.
+        /// low. The kommando buffer is cleared first, so that an earlier frame does not become part
+        /// of this frame and its CRC.
         /// </summary>
         private void SendServiceCommand(ref SerialConnection comm, char servicecommand, string webresetter_address)
         {
+            clear();
             set_kommando("#TO_KBD");
             // The address is a hex string that should fit in 24 bits. For example, "12AB34" gives
             // the bytes 0x12, 0xAB, 0x34. Every frame character must stay at 255 or below, because

@@ -277,8 +277,7 @@ namespace Webresetter {
         }
 
         /// <summary>
-        /// Mirrors the send handler, but here the character column comes from Convert.ToChar and
-        /// the decimal column is the raw element.
+        /// Mirrors the send handler for the received bytes.
         /// </summary>
         private void libs_class_received_data_event(object sender, webreset_library.DataEventArgs e) {
 
@@ -290,7 +289,7 @@ namespace Webresetter {
             else {
                         for (int i = 0; i < e.Received_Data.Length; i++) {
                             hex = Convert.ToInt32(e.Received_Data[i]).ToString("X");
-                            this.listBox_received.Items.Add("String:" + Convert.ToChar(e.Received_Data[i]) + "   Dez:" + e.Received_Data[i] + "   HEX:" + hex);
+                            this.listBox_received.Items.Add("String:" + Convert.ToChar(e.Received_Data[i]) + "   Dez:" + Convert.ToInt32(e.Received_Data[i]) + "   HEX:" + hex);
                         }
              }
         }
