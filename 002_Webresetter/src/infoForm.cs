@@ -30,8 +30,15 @@ namespace Webresetter
         void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Process.Start with an address hands it to the shell, which opens it in the default
-            // browser.
-            System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
+            // browser. Mono's shell on Linux never does, so there the address goes to xdg-open.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                System.Diagnostics.Process.Start("xdg-open", e.Link.LinkData.ToString());
+            }
+            else
+            {
+                System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
+            }
         }
 
         private string get_disclaimer
