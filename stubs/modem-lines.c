@@ -1,5 +1,5 @@
 /*
- * Stand-in for the modem lines of the webresetter device's serial cable (not the device itself).
+ * Stand-in for the webresetter device (part of it): the modem lines of its serial cable.
  * A pseudo-terminal has no modem lines, so Mono's SerialPort.Open fails on it with ENOTTY when it
  * reads and sets DTR/RTS. Preloaded with LD_PRELOAD, this makes TIOCMGET, TIOCMSET, TIOCMBIS and
  * TIOCMBIC succeed where the real call fails with ENOTTY, as a cable with its lines up would, and

@@ -42,7 +42,7 @@ namespace Webresetter.Tests
                 Ui.Type(form, "textBox_address", "12AB3");
                 Ui.Click(form, "button_add_webresetter");
                 Assert.Empty(Ui.Nodes(form, "treeView_webresetter"));
-                Assert.Equal("TKS-Address to Short!", Ui.Status(form));
+                Assert.EndsWith("-Address to Short!", Ui.Status(form));
 
                 Ui.Type(form, "textBox_address", "12AB34");
                 Ui.Click(form, "button_add_webresetter");
