@@ -98,6 +98,15 @@ namespace Webresetter.Tests
                     delete.PerformClick();
                 }
 
+                // Delete again without clicking a node: the node removed before is not there to go.
+                foreach (var name in new[] { "treeView_webresetter", "treeView_command" })
+                {
+                    var tree = Ui.Find<TreeView>(form, name);
+                    tree.SelectedNode = tree.Nodes[0];
+                    tree.Focus();
+                    delete.PerformClick();
+                }
+
                 Assert.Equal(new[] { " (111111)" }, Ui.Nodes(form, "treeView_webresetter"));
                 Assert.Equal(new[] { " (<11>)" }, Ui.Nodes(form, "treeView_command"));
             }

@@ -17,11 +17,11 @@ namespace Webresetter {
         private const string VERSION = "beta 0.1";
 
         /// <summary>
-        /// These hold the index of the last node clicked in each tree. The delete menu removes by
-        /// these indexes, not by SelectedNode.
+        /// These hold the last node clicked in each tree. The delete menu removes these nodes, not
+        /// SelectedNode; a node already removed is not removed again.
         /// </summary>
-        private int treeView_command_clicked_node;
-        private int treeView_webresetter_clicked_node;
+        private TreeNode treeView_command_clicked_node;
+        private TreeNode treeView_webresetter_clicked_node;
 
         public Form1() {
             InitializeComponent();
@@ -124,12 +124,12 @@ namespace Webresetter {
             this.textBox_command_description.Text = temp[0];
             this.textBox_send_to_webresetter.Text = temp[1];
             // This fires for any mouse button, so the right click that opens the context menu also
-            // sets the index that delete uses.
-            this.treeView_command_clicked_node = e.Node.Index;
+            // sets the node that delete uses.
+            this.treeView_command_clicked_node = e.Node;
         }
 
         private void treeView_webresetter_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e) {
-            this.treeView_webresetter_clicked_node = e.Node.Index;
+            this.treeView_webresetter_clicked_node = e.Node;
         }
 
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -138,12 +138,12 @@ namespace Webresetter {
             // list loses a node.
             if (treeView_webresetter.Focused) {
                 if (treeView_webresetter.SelectedNode != null) {
-                    this.treeView_webresetter.Nodes[this.treeView_webresetter_clicked_node].Remove();
+                    this.treeView_webresetter_clicked_node?.Remove();
                 }
             }
             else if (treeView_command.Focused) {
                 if (treeView_command.SelectedNode != null) {
-                    this.treeView_command.Nodes[this.treeView_command_clicked_node].Remove();
+                    this.treeView_command_clicked_node?.Remove();
                 }
             }
 
