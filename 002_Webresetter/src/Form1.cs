@@ -305,7 +305,7 @@ namespace Webresetter {
         private void openToolStripMenuItem_Click(object sender, EventArgs e) {
 
             openFileDialog1.Filter = "XML Config File (*.xml)|*.xml";
-            openFileDialog1.InitialDirectory = System.Windows.Forms.Application.ExecutablePath;
+            openFileDialog1.InitialDirectory = System.Windows.Forms.Application.StartupPath;
             openFileDialog1.FileName = "config.xml";
 
             DialogResult resoult = this.openFileDialog1.ShowDialog();
@@ -322,7 +322,7 @@ namespace Webresetter {
         private void saveToolStripMenuItem_Click(object sender, EventArgs e) {
 
             saveFileDialog1.FileName = "config.xml";
-            saveFileDialog1.InitialDirectory = System.Windows.Forms.Application.ExecutablePath;
+            saveFileDialog1.InitialDirectory = System.Windows.Forms.Application.StartupPath;
             saveFileDialog1.Filter = "XML Config File (*.xml)|*.xml";
 
             DialogResult resoult = saveFileDialog1.ShowDialog();
@@ -384,8 +384,13 @@ namespace Webresetter {
                     FileStream fs = new FileStream(path, System.IO.FileMode.Open);
                     XmlSerializer ser = new XmlSerializer(typeof(WebresetterConfig));
 
-                    // Serializerstart
-                    conf = (WebresetterConfig)ser.Deserialize(fs);
+                    // Serializerstart; a file that is not readable XML leaves both lists of conf empty.
+                    try {
+                        conf = (WebresetterConfig)ser.Deserialize(fs);
+                    }
+                    catch (InvalidOperationException) {
+                        toolStripStatusLabel1.Text = "Config File not readable!";
+                    }
 
                     // in Console.Out serialisieren
                     ser.Serialize(Console.Out, conf);

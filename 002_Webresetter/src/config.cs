@@ -22,15 +22,15 @@ namespace Webresetter
 
         /// <summary>
         /// Each array is written as a wrapper element holding one element per item; a null array
-        /// writes no wrapper, and reading back an empty wrapper gives an empty array.
+        /// writes no wrapper, and reading back an empty or missing wrapper gives an empty array.
         /// </summary>
         [XmlArrayItem("WebresetterObjekt")]
         [XmlArray("WebresetterListe")]
-        public WebresetterItem[] Webresetter;
+        public WebresetterItem[] Webresetter = new WebresetterItem[0];
 
         [XmlArrayItem("CommandObjekt")]
         [XmlArray("CommandListe")]
-        public CommandItem[] Command;
+        public CommandItem[] Command = new CommandItem[0];
 
 		public WebresetterConfig()
 		{
