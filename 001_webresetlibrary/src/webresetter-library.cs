@@ -702,19 +702,25 @@ namespace webreset_library
 
             _serialPort.Open();
 
-            _serialPort.Write(message1, 0, message1.Length);
+            // The port is closed even when writing or reading fails, so the next command can open it.
+            try
+            {
+                _serialPort.Write(message1, 0, message1.Length);
 
-            // Waits one second for the device to answer. Only the bytes already buffered after
-            // this pause are read; anything arriving later is lost when the port closes.
-            Thread.Sleep(1000);
+                // Waits one second for the device to answer. Only the bytes already buffered after
+                // this pause are read; anything arriving later is lost when the port closes.
+                Thread.Sleep(1000);
 
-            // If nothing arrived, this is an empty array, and set_data_received then raises an
-            // event with an empty reply.
-            read_bytes = new byte[_serialPort.BytesToRead];
+                // If nothing arrived, this is an empty array, and set_data_received then raises an
+                // event with an empty reply.
+                read_bytes = new byte[_serialPort.BytesToRead];
 
-            _serialPort.Read(read_bytes, 0, _serialPort.BytesToRead);
-
-            _serialPort.Close();
+                _serialPort.Read(read_bytes, 0, read_bytes.Length);
+            }
+            finally
+            {
+                _serialPort.Close();
+            }
         }
 
         public static void Read()
