@@ -667,21 +667,19 @@ namespace webreset_library
         /// </summary>
         public SerialConnection(string PortName)
         {
-            StringComparer stringComparer = StringComparer.OrdinalIgnoreCase;
-
             _serialPort = new SerialPort();
 
             _serialPort.PortName = PortName;
 
-            _serialPort.BaudRate = int.Parse("2400");
+            _serialPort.BaudRate = 2400;
 
-            _serialPort.Parity = (Parity)Enum.Parse(typeof(Parity), "None");
+            _serialPort.Parity = Parity.None;
 
-            _serialPort.DataBits = int.Parse("8");
+            _serialPort.DataBits = 8;
 
-            _serialPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "One");
+            _serialPort.StopBits = StopBits.One;
 
-            _serialPort.Handshake = (Handshake)Enum.Parse(typeof(Handshake), "None");
+            _serialPort.Handshake = Handshake.None;
 
             _serialPort.ReadTimeout = 200;
 
@@ -691,13 +689,11 @@ namespace webreset_library
         //'Funktion zum Senden von ASCII-Zeichen
         public void send_data(string data)
         {
-            Thread readThread = new Thread(Read);
-
-            Byte[] message1 = new byte[data.Length];
+            Byte[] message = new byte[data.Length];
 
             for (int i = 0; i < data.Length; i++)
             {
-                message1[i] = Convert.ToByte(data[i]);
+                message[i] = Convert.ToByte(data[i]);
             }
 
             _serialPort.Open();
@@ -705,7 +701,7 @@ namespace webreset_library
             // The port is closed even when writing or reading fails, so the next command can open it.
             try
             {
-                _serialPort.Write(message1, 0, message1.Length);
+                _serialPort.Write(message, 0, message.Length);
 
                 // Waits one second for the device to answer. Only the bytes already buffered after
                 // this pause are read; anything arriving later is lost when the port closes.
