@@ -122,9 +122,9 @@ namespace webreset_library
         /// </summary>
         public bool is_key_without_leave_command(string KeyCommand)
         {
-            foreach (string bitVal in Keys.GET_Keys_Without_Leave_Command.Keys)
+            foreach (string key_name in Keys.GET_Keys_Without_Leave_Command.Keys)
             {
-                if (Keys.GET_Keys_Without_Leave_Command[bitVal].ToString() == KeyCommand)
+                if (Keys.GET_Keys_Without_Leave_Command[key_name].ToString() == KeyCommand)
                     return true;
             }
             return false;
@@ -167,11 +167,11 @@ namespace webreset_library
             // The address is a hex string that should fit in 24 bits. For example, "12AB34" gives
             // the bytes 0x12, 0xAB, 0x34. Every frame character must stay at 255 or below, because
             // send_data converts each char to a single byte.
-            int webres_long = Convert.ToInt32(webresetter_address, 16);
-            set_kommando(Convert.ToChar(webres_long >> 16));
-            set_kommando(Convert.ToChar((webres_long >> 8) & 0xFF));
-            set_kommando(Convert.ToChar(webres_long & 0xFF));
-            set_kommando(Convert.ToChar(Convert.ToInt32("04", 16)));
+            int address_value = Convert.ToInt32(webresetter_address, 16);
+            set_kommando(Convert.ToChar(address_value >> 16));
+            set_kommando(Convert.ToChar((address_value >> 8) & 0xFF));
+            set_kommando(Convert.ToChar(address_value & 0xFF));
+            set_kommando(Convert.ToChar(0x04));
             set_kommando(servicecommand);
             // The CRC must be computed after the command char and before the CRC bytes are
             // appended, since it covers exactly the characters that come before it.
@@ -211,36 +211,34 @@ namespace webreset_library
         public void Send_Command(string Webresetter_Address, string Command)
         {
             Regex words = new Regex(@"[<](?<word>[1,2,3,4,5,6,7,8,9,0,A,B,C,D,E,F,a,b,c,d,e,f]{2,16})[>]");
-            MatchCollection match = words.Matches(Command);
-            string wartb = "";
-            foreach (Match ie in match)
+            MatchCollection matches = words.Matches(Command);
+            string key_bytes = "";
+            foreach (Match match in matches)
             {
-                string st = ie.Groups["word"].Value;
-                wartb += Convert.ToChar(Convert.ToInt32(st, 16));
+                string st = match.Groups["word"].Value;
+                key_bytes += Convert.ToChar(Convert.ToInt32(st, 16));
             }
             // Payloads of at most 16 bytes go out as a single frame. Longer ones are split into
             // blocks of 16, each sent as its own frame and its own serial session.
-            int k = wartb.Length + 4;
-            if (wartb.Length <= 16)
+            if (key_bytes.Length <= 16)
             {
-                SendKeys(Webresetter_Address, wartb, k);
+                SendKeys(Webresetter_Address, key_bytes, key_bytes.Length + 4);
             }
             else
             {
                 // Index of the last block. For 40 bytes, (40 - 1) / 16 = 2, giving blocks 0..2 of
                 // 16, 16 and 8 bytes. For exactly 32 bytes, (32 - 1) / 16 = 1, giving two full
                 // blocks and no empty third block.
-                int max_Anzahl = (wartb.Length - 1) / 16;
-                int i2 = 0;
-                for (i2 = 0; i2 <= max_Anzahl; i2++)
+                int max_Anzahl = (key_bytes.Length - 1) / 16;
+                for (int i2 = 0; i2 <= max_Anzahl; i2++)
                 {
                     int startpos = i2 * 16;
                     int anzahl = 16;
-                    if (wartb.Length - startpos < 16)
+                    if (key_bytes.Length - startpos < 16)
                     {
-                        anzahl = wartb.Length - startpos;
+                        anzahl = key_bytes.Length - startpos;
                     }
-                    string blockx = wartb.Substring(startpos, anzahl);
+                    string block = key_bytes.Substring(startpos, anzahl);
 
                     // Block notes go to both event streams so that listeners can match each sent
                     // block with its reply.
@@ -248,7 +246,7 @@ namespace webreset_library
 
                     set_data_received_note("Block: " + Convert.ToString(i2 + 1));
 
-                    SendKeys(Webresetter_Address, blockx, blockx.Length + 4);
+                    SendKeys(Webresetter_Address, block, block.Length + 4);
                 }
             }
         }
@@ -263,10 +261,10 @@ namespace webreset_library
         {
             clear();
             set_kommando("#TO_KBD");
-            int webres_long = Convert.ToInt32(webresetter_address, 16);
-            set_kommando(Convert.ToChar(webres_long >> 16));
-            set_kommando(Convert.ToChar((webres_long >> 8) & 0xFF));
-            set_kommando(Convert.ToChar(webres_long & 0xFF));
+            int address_value = Convert.ToInt32(webresetter_address, 16);
+            set_kommando(Convert.ToChar(address_value >> 16));
+            set_kommando(Convert.ToChar((address_value >> 8) & 0xFF));
+            set_kommando(Convert.ToChar(address_value & 0xFF));
             // The length char, the 'D' marker and the data go out as one set_kommando call, so
             // subscribers see them as a single Send_Data event.
             set_kommando(Convert.ToChar(length) + "D" + data);
@@ -331,9 +329,9 @@ namespace webreset_library
         private void set_data_received(byte[] received_data)
         {
             string reply = "";
-            foreach (byte bitVal in received_data)
+            foreach (byte received_byte in received_data)
             {
-                reply += Convert.ToChar(bitVal);
+                reply += Convert.ToChar(received_byte);
             }
             DataEventArgs myData = new DataEventArgs();
             myData.Received_Data = reply;
