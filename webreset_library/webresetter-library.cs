@@ -343,31 +343,31 @@ namespace webreset_library
             // Table-driven CRC-16 that consumes each byte one 4-bit nibble at a time, so 16
             // entries are enough instead of 256. The checksum covers every character of the frame
             // built so far, including the "#TO_KBD" prefix and the address bytes.
-            long[] intCRC_16_TABLE = new long[] { 0, 0xCC01, 0xD801, 0x1400, 0xF001, 0x3C00, 0x2800, 0xE401, 0xA001, 0x6C00, 0x7800, 0xB401, 0x5000, 0x9C01, 0x8801, 0x4400 };
+            int[] intCRC_16_TABLE = new int[] { 0, 0xCC01, 0xD801, 0x1400, 0xF001, 0x3C00, 0x2800, 0xE401, 0xA001, 0x6C00, 0x7800, 0xB401, 0x5000, 0x9C01, 0x8801, 0x4400 };
             int intCRC = 0;
             int tmp = 0;
-            int iteration = 0;
+            int data_byte = 0;
             foreach (var Value in daten)
             {
                 //die CRC-Summe ist 16Bit(4*4bit) lang; ein Datenbyte 8Bit(2*4bit)
                 //Verarbeitung erfolgt in 2 Schritten
 
-                iteration = Convert.ToInt32(Value);
+                data_byte = Convert.ToInt32(Value);
                 // Low nibble step: look up the table entry for the CRC's lowest 4 bits before
                 // shifting them out, then fold in the entry for the data byte's low nibble.
-                tmp = Convert.ToInt32(intCRC_16_TABLE[(intCRC & 0xF)]);
+                tmp = intCRC_16_TABLE[(intCRC & 0xF)];
                 //bitverschiebung der CRC-Summe + XOR mit dem Tabelleneintrag der
                 //unteren 4Bits
                 intCRC = (intCRC >> 4) & 0xFFF;
-                intCRC = (intCRC ^ tmp ^ Convert.ToInt32(intCRC_16_TABLE[(iteration & 0xF)]));
+                intCRC = (intCRC ^ tmp ^ intCRC_16_TABLE[(data_byte & 0xF)]);
 
                 //das selbe nur noch mit den oberen 4 Bits des Datenbytes;
-                //Unterschied: hier wird iteration/16 genommen
-                tmp = Convert.ToInt32(intCRC_16_TABLE[intCRC & 0xF]);
+                //Unterschied: hier wird data_byte/16 genommen
+                tmp = intCRC_16_TABLE[intCRC & 0xF];
                 // High nibble step, same pattern. Data values are expected to be 0..255, so
-                // iteration >> 4 stays within the 16-entry table.
+                // data_byte >> 4 stays within the 16-entry table.
                 intCRC = (intCRC >> 4) & 0xFFF;
-                intCRC = (intCRC ^ tmp ^ Convert.ToInt32(intCRC_16_TABLE[(iteration >> 4)]));
+                intCRC = (intCRC ^ tmp ^ intCRC_16_TABLE[(data_byte >> 4)]);
             }
             // The result is a 16-bit value. Callers append it high byte first, then low byte.
             return intCRC;
