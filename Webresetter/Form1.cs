@@ -119,8 +119,7 @@ namespace Webresetter {
 
             // Index 0 is the description and index 1 the command, so clicking a node loads it back
             // into the textboxes for editing.
-            string[] temp = new string[2];
-            temp = this.get_treevie_string(e.Node.Text);
+            string[] temp = this.get_treevie_string(e.Node.Text);
             this.textBox_command_description.Text = temp[0];
             this.textBox_send_to_webresetter.Text = temp[1];
             // This fires for any mouse button, so the right click that opens the context menu also
